@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using App.Text;
 using GlacialComponents.Controls;
 
 namespace App.Ui
@@ -149,6 +151,12 @@ namespace App.Ui
         internal Func<string, bool> confirm;
         private string sourcePath;
         private string targetPath;
+        private readonly List<Job> waitingJobs = new List<Job>();
+        private readonly System.Threading.ManualResetEvent running = new System.Threading.ManualResetEvent(true);
+        private readonly System.Threading.ManualResetEvent answered = new System.Threading.ManualResetEvent(false);
+        private volatile bool cancelled;
+        private DialogResult answer;
+        private DialogResult? answerForAll;
 
         public MainForm()
         {
@@ -181,10 +189,18 @@ namespace App.Ui
 
         internal void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (waitingJobs.Count == 0 && !Busy)
+                return;
+            if (confirm("Jobs are waiting or running. Close all the same?"))
+                progressButton2_Click(sender, e);
+            else
+                e.Cancel = true;
         }
 
         internal void pollTimer_Tick(object sender, EventArgs e)
         {
+            if (!Busy && waitingJobs.Any(job => job.When <= DateTime.Now))
+                backgroundWorker4.RunWorkerAsync();
         }
 
         internal void sourceTreeView_ExpTreeNodeSelected(string path)
@@ -295,6 +311,18 @@ namespace App.Ui
             list.ListViewItemSorter = new RowComparer(column, last != null && last.Column == column && !last.Descending);
         }
 
+        private bool Busy => backgroundWorker1.IsBusy || backgroundWorker2.IsBusy || backgroundWorker4.IsBusy;
+
+        /// <summary>A copy or move of some items into a folder, due at a time; its row in the jobs list.</summary>
+        private sealed class Job
+        {
+            internal string[] Items;
+            internal string Target;
+            internal bool Move;
+            internal DateTime When;
+            internal ListViewItem Row;
+        }
+
         /// <summary>Orders a pane's rows by one column; sizes as numbers, the rest as text.</summary>
         private sealed class RowComparer : IComparer
         {
@@ -329,90 +357,301 @@ namespace App.Ui
 
         internal void toolButton4_Click(object sender, EventArgs e)
         {
+            OpenSchedule(((ToolStripItem)sender).Name != StringTable.GetString100());
         }
 
         internal void actionsMenuItem_Click(object sender, EventArgs e)
         {
+            OpenSchedule(((ToolStripItem)sender).Name != StringTable.GetString94());
         }
 
         internal void sourceContextItem1_Click(object sender, EventArgs e)
         {
+            OpenSchedule(false);
         }
 
         internal void sourceContextItem2_Click(object sender, EventArgs e)
         {
+            OpenSchedule(true);
+        }
+
+        private void OpenSchedule(bool move)
+        {
+            (move ? optionRadioButton2 : optionRadioButton1).Checked = true;
+            schedulePanel.Visible = true;
+            schedulePanel.BringToFront();
         }
 
         internal void optionRadioButton1_CheckedChanged(object sender, EventArgs e)
         {
+            if (!optionRadioButton1.Checked)
+                return;
+            scheduleCopyButton.Text = StringTable.GetString95();
+            scheduleCopyButton.Image = ImageResources.LoadBitmap13();
         }
 
         internal void optionRadioButton2_CheckedChanged(object sender, EventArgs e)
         {
+            if (!optionRadioButton2.Checked)
+                return;
+            scheduleCopyButton.Text = StringTable.GetString97();
+            scheduleCopyButton.Image = ImageResources.LoadBitmap14();
         }
 
         internal void scheduleEnableCheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            scheduleDatePicker.Enabled = scheduleTimePicker.Enabled = scheduleEnableCheckBox.Checked;
         }
 
         internal void scheduleCloseButton_Click(object sender, EventArgs e)
         {
+            schedulePanel.Visible = false;
         }
 
         internal void scheduleCopyButton_Click(object sender, EventArgs e)
         {
+            var items = SelectedPaths(sourceListView);
+            if (items.Length == 0)
+                statusMessageLabel.Text = "Select the items to copy or move in the left pane.";
+            else if (targetPath == null)
+                statusMessageLabel.Text = "Choose the target folder in the right pane.";
+            else
+            {
+                schedulePanel.Visible = false;
+                var when = scheduleEnableCheckBox.Checked ? scheduleDatePicker.Value.Date + scheduleTimePicker.Value.TimeOfDay : DateTime.Now;
+                AddJob(items, optionRadioButton2.Checked, when);
+            }
+        }
+
+        private void AddJob(string[] items, bool move, DateTime when)
+        {
+            var job = new Job { Items = items, Target = targetPath, Move = move, When = when };
+            var what = (move ? "Move " : "Copy ") + items.Length + " item(s) to " + targetPath;
+            job.Row = jobsList.Items.Add(new ListViewItem(new[] { what, when.ToString("g"), "waiting" }));
+            if (when <= DateTime.Now && !Busy)
+                (move ? backgroundWorker2 : backgroundWorker1).RunWorkerAsync(job);
+            else
+                waitingJobs.Add(job);
+        }
+
+        private Job TakeDueJob()
+        {
+            var job = waitingJobs.FirstOrDefault(j => j.When <= DateTime.Now);
+            waitingJobs.Remove(job);
+            return job;
+        }
+
+        private void Ui(Action action)
+        {
+            Invoke(action);
+        }
+
+        private void Fail(string name, Exception error)
+        {
+            Ui(() => errorsListView.Items.Add(new ListViewItem(new[] { name, error.Message })));
+        }
+
+        /// <summary>Copies, or moves, every file under the job's items into its folder; runs on a worker.</summary>
+        private void Transfer(Job job)
+        {
+            var ask = false;
+            Ui(() =>
+            {
+                ask = scheduleCheckBox1.Checked;
+                job.Row.SubItems[2].Text = "running";
+                progressBar.Value = 0;
+                foreach (var label in new[] { statusValueLabel3, statusValueLabel4, statusValueLabel5 })
+                    label.Text = "0";
+                progressPanel.Visible = true;
+                progressPanel.BringToFront();
+            });
+            cancelled = false;
+            answerForAll = null;
+            int copied = 0, failed = 0;
+            bool Try(string name, Action action)
+            {
+                try
+                {
+                    action();
+                    return true;
+                }
+                catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+                {
+                    failed++;
+                    Fail(name, e);
+                    return false;
+                }
+            }
+
+            var folders = new List<(string Source, string Relative)>();
+            var files = new List<(string Source, string Relative, long Length)>();
+            foreach (var item in job.Items)
+            {
+                var skip = Path.GetDirectoryName(item.TrimEnd(Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar).Length + 1;
+                Try(item, () =>
+                {
+                    if (Directory.Exists(item))
+                        folders.AddRange(Directory.GetDirectories(item, "*", SearchOption.AllDirectories).Concat(new[] { item }).Select(d => (d, d.Substring(skip))));
+                    files.AddRange(FilesUnder(item).Select(f => (f.FullName, f.FullName.Substring(skip), f.Length)));
+                });
+            }
+            long total = files.Sum(f => f.Length), done = 0;
+            foreach (var folder in folders)
+                Try(folder.Source, () => Directory.CreateDirectory(Path.Combine(job.Target, folder.Relative)));
+            foreach (var file in files)
+            {
+                running.WaitOne();
+                if (cancelled)
+                    break;
+                var target = Path.Combine(job.Target, file.Relative);
+                if (ask && File.Exists(target) && Ask(target) != DialogResult.Yes)
+                    continue;
+                if (Try(file.Source, () =>
+                {
+                    File.Copy(file.Source, target, true);
+                    if (job.Move)
+                        File.Delete(file.Source);
+                }))
+                {
+                    copied++;
+                    done += file.Length;
+                    Ui(() => resultsListView.Items.Add(new ListViewItem(new[] { file.Relative, target })));
+                }
+                Ui(() =>
+                {
+                    progressBar.Value = total == 0 ? 100 : (int)(done * 100 / total);
+                    statusValueLabel3.Text = copied.ToString();
+                    statusValueLabel4.Text = done.ToString();
+                    statusValueLabel5.Text = failed.ToString();
+                });
+            }
+            if (job.Move)
+            {
+                foreach (var folder in folders.OrderByDescending(f => f.Source.Length).Where(f => !Directory.EnumerateFileSystemEntries(f.Source).Any()))
+                    Try(folder.Source, () => Directory.Delete(folder.Source));
+            }
+            Ui(() =>
+            {
+                progressPanel.Visible = false;
+                job.Row.SubItems[2].Text = cancelled ? "cancelled" : failed > 0 ? failed + " failed" : "done";
+                statusMessageLabel.Text = (job.Move ? "Moved " : "Copied ") + copied + " file(s), " + failed + " failed" + (cancelled ? ", cancelled." : ".");
+                RefreshPanes();
+            });
+        }
+
+        private static IEnumerable<FileInfo> FilesUnder(string path)
+        {
+            return Directory.Exists(path) ? new DirectoryInfo(path).GetFiles("*", SearchOption.AllDirectories) : new[] { new FileInfo(path) };
+        }
+
+        /// <summary>Shows the conflict panel for a file that exists, and waits on the worker for its answer.</summary>
+        private DialogResult Ask(string target)
+        {
+            if (answerForAll == null)
+            {
+                answered.Reset();
+                Ui(() =>
+                {
+                    conflictDetailLabel.Text = target;
+                    conflictPanel.Visible = true;
+                    conflictPanel.BringToFront();
+                });
+                answered.WaitOne();
+            }
+            var result = answerForAll ?? answer;
+            cancelled |= result == DialogResult.Cancel;
+            return result;
+        }
+
+        private void Answer(DialogResult result)
+        {
+            conflictPanel.Visible = false;
+            answer = result;
+            if (conflictApplyAllCheckBox.Checked)
+                answerForAll = result;
+            answered.Set();
         }
 
         internal void progressButton1_Click(object sender, EventArgs e)
         {
+            if (running.WaitOne(0))
+            {
+                running.Reset();
+                progressButton1.Text = "Resume";
+                progressButton1.Image = ImageResources.LoadBitmap02();
+            }
+            else
+            {
+                running.Set();
+                progressButton1.Text = StringTable.GetString99();
+                progressButton1.Image = ImageResources.LoadBitmap01();
+            }
         }
 
         internal void progressButton2_Click(object sender, EventArgs e)
         {
+            cancelled = true;
+            Answer(DialogResult.Cancel);
+            if (!running.WaitOne(0))
+                progressButton1_Click(sender, e);
         }
 
         internal void conflictButton1_Click(object sender, EventArgs e)
         {
+            Answer(DialogResult.Yes);
         }
 
         internal void conflictButton2_Click(object sender, EventArgs e)
         {
+            Answer(DialogResult.No);
         }
 
         internal void conflictButton4_Click(object sender, EventArgs e)
         {
+            Answer(DialogResult.Cancel);
         }
 
         internal void sourceListView_GiveFeedback(object sender, GiveFeedbackEventArgs e)
         {
+            statusMessageLabel.Text = (e.Effect & DragDropEffects.Copy) != 0 ? "Drop here to copy." : "No copy here.";
         }
 
         internal void sourceListView_ItemDrag(object sender, ItemDragEventArgs e)
         {
+            sourceListView.DoDragDrop(new DataObject(DataFormats.FileDrop, SelectedPaths(sourceListView)), DragDropEffects.Copy);
         }
 
         internal void sourceListView_DragOver(object sender, DragEventArgs e)
         {
+            e.Effect = DragDropEffects.None;
         }
 
         internal void targetListView_DragEnter(object sender, DragEventArgs e)
         {
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
         }
 
         internal void targetListView_DragDrop(object sender, DragEventArgs e)
         {
+            if (e.Data.GetData(DataFormats.FileDrop) is string[] paths && targetPath != null)
+                AddJob(paths, false, DateTime.Now);
         }
 
         internal void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
+            Transfer((Job)e.Argument);
         }
 
         internal void backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
+            Transfer((Job)e.Argument);
         }
 
         internal void backgroundWorker4_DoWork(object sender, DoWorkEventArgs e)
         {
+            Job job;
+            while ((job = (Job)Invoke(new Func<Job>(TakeDueJob))) != null)
+                Transfer(job);
         }
 
         internal void sourceListView_MouseClick(object sender, MouseEventArgs e)

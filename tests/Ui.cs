@@ -22,6 +22,30 @@ namespace App.Tests
             return form;
         }
 
+        /// <summary>The window with a source and a target folder open, and the named source rows selected.</summary>
+        internal static MainForm Open(string source, string target, params string[] selected)
+        {
+            var form = Open();
+            form.sourceTreeView.OpenPath(source);
+            form.targetTreeView.OpenPath(target);
+            Select(form.sourceListView, selected);
+            return form;
+        }
+
+        internal static void Select(ListView list, params string[] names)
+        {
+            foreach (var name in names)
+                Row(list, name).Selected = true;
+        }
+
+        /// <summary>Waits until the newest job's state is no longer waiting or running, and returns it.</summary>
+        internal static string Finished(MainForm form)
+        {
+            Func<string> state = () => form.jobsList.Items[form.jobsList.Items.Count - 1].SubItems[2].Text;
+            Pump(() => state() != "waiting" && state() != "running");
+            return state();
+        }
+
         internal static void Pump(Func<bool> done)
         {
             var end = DateTime.Now.AddSeconds(30);
