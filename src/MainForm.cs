@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using App.Text;
 using GlacialComponents.Controls;
@@ -151,6 +152,7 @@ namespace App.Ui
         internal Func<string, bool> confirm;
         private string sourcePath;
         private string targetPath;
+        private string renaming;
         private readonly List<Job> waitingJobs = new List<Job>();
         private readonly System.Threading.ManualResetEvent running = new System.Threading.ManualResetEvent(true);
         private readonly System.Threading.ManualResetEvent answered = new System.Threading.ManualResetEvent(false);
@@ -287,12 +289,16 @@ namespace App.Ui
         {
             if (e.KeyCode == Keys.Enter)
                 OpenSelected(sourceListView, sourceTreeView);
+            else if (e.KeyCode == Keys.Delete)
+                DeleteSelected(sourceListView);
         }
 
         internal void targetListView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
                 OpenSelected(targetListView, targetTreeView);
+            else if (e.KeyCode == Keys.Delete)
+                DeleteSelected(targetListView);
         }
 
         internal void sourceListView_ColumnClick(object sender, ColumnClickEventArgs e)
@@ -451,6 +457,21 @@ namespace App.Ui
             Ui(() => errorsListView.Items.Add(new ListViewItem(new[] { name, error.Message })));
         }
 
+        /// <summary>Runs an action on a file or folder; a failure goes to the errors list.</summary>
+        private bool Try(string name, Action action)
+        {
+            try
+            {
+                action();
+                return true;
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            {
+                Fail(name, e);
+                return false;
+            }
+        }
+
         /// <summary>Copies, or moves, every file under the job's items into its folder; runs on a worker.</summary>
         private void Transfer(Job job)
         {
@@ -468,46 +489,34 @@ namespace App.Ui
             cancelled = false;
             answerForAll = null;
             int copied = 0, failed = 0;
-            bool Try(string name, Action action)
-            {
-                try
-                {
-                    action();
-                    return true;
-                }
-                catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
-                {
-                    failed++;
-                    Fail(name, e);
-                    return false;
-                }
-            }
-
             var folders = new List<(string Source, string Relative)>();
             var files = new List<(string Source, string Relative, long Length)>();
             foreach (var item in job.Items)
             {
                 var skip = Path.GetDirectoryName(item.TrimEnd(Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar).Length + 1;
-                Try(item, () =>
+                failed += Try(item, () =>
                 {
                     if (Directory.Exists(item))
                         folders.AddRange(Directory.GetDirectories(item, "*", SearchOption.AllDirectories).Concat(new[] { item }).Select(d => (d, d.Substring(skip))));
                     files.AddRange(FilesUnder(item).Select(f => (f.FullName, f.FullName.Substring(skip), f.Length)));
-                });
+                }) ? 0 : 1;
             }
             long total = files.Sum(f => f.Length), done = 0;
             foreach (var folder in folders)
-                Try(folder.Source, () => Directory.CreateDirectory(Path.Combine(job.Target, folder.Relative)));
+                failed += Try(folder.Source, () => Directory.CreateDirectory(Path.Combine(job.Target, folder.Relative))) ? 0 : 1;
             foreach (var file in files)
             {
                 running.WaitOne();
                 if (cancelled)
                     break;
                 var target = Path.Combine(job.Target, file.Relative);
-                if (ask && File.Exists(target) && Ask(target) != DialogResult.Yes)
+                var onto = target == file.Source || Directory.Exists(target);
+                if (!onto && ask && File.Exists(target) && Ask(target) != DialogResult.Yes)
                     continue;
                 if (Try(file.Source, () =>
                 {
+                    if (onto)
+                        throw new IOException("A file can't be copied onto itself or onto a folder: " + target);
                     File.Copy(file.Source, target, true);
                     if (job.Move)
                         File.Delete(file.Source);
@@ -517,6 +526,8 @@ namespace App.Ui
                     done += file.Length;
                     Ui(() => resultsListView.Items.Add(new ListViewItem(new[] { file.Relative, target })));
                 }
+                else
+                    failed++;
                 Ui(() =>
                 {
                     progressBar.Value = total == 0 ? 100 : (int)(done * 100 / total);
@@ -528,11 +539,12 @@ namespace App.Ui
             if (job.Move)
             {
                 foreach (var folder in folders.OrderByDescending(f => f.Source.Length).Where(f => !Directory.EnumerateFileSystemEntries(f.Source).Any()))
-                    Try(folder.Source, () => Directory.Delete(folder.Source));
+                    failed += Try(folder.Source, () => Directory.Delete(folder.Source)) ? 0 : 1;
             }
             Ui(() =>
             {
                 progressPanel.Visible = false;
+                statusValueLabel5.Text = failed.ToString();
                 job.Row.SubItems[2].Text = cancelled ? "cancelled" : failed > 0 ? failed + " failed" : "done";
                 statusMessageLabel.Text = (job.Move ? "Moved " : "Copied ") + copied + " file(s), " + failed + " failed" + (cancelled ? ", cancelled." : ".");
                 RefreshPanes();
@@ -656,74 +668,201 @@ namespace App.Ui
 
         internal void sourceListView_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right)
+                sourceContextMenu.Show(sourceListView, e.Location);
+            else if (e.Button == MouseButtons.Left && !backgroundWorker5.IsBusy)
+            {
+                busyPanel.Visible = true;
+                busyPanel.BringToFront();
+                backgroundWorker5.RunWorkerAsync(SelectedPaths(sourceListView));
+            }
         }
 
         internal void sourceListView_MouseDown(object sender, MouseEventArgs e)
         {
+            var item = sourceListView.GetItemAt(e.X, e.Y);
+            if (e.Button != MouseButtons.Right || item == null)
+                return;
+            sourceListView.SelectedItems.Clear();
+            item.Selected = true;
         }
 
         internal void sourceListView_MouseMove(object sender, MouseEventArgs e)
         {
+            if (sourceListView.GetItemAt(e.X, e.Y)?.Tag is string path)
+                statusMessageLabel.Text = path;
         }
 
         internal void targetListView_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right)
+                targetContextMenu.Show(targetListView, e.Location);
         }
 
         internal void backgroundWorker5_DoWork(object sender, DoWorkEventArgs e)
         {
+            long files = 0, bytes = 0;
+            foreach (var path in (string[])e.Argument)
+            {
+                try
+                {
+                    foreach (var file in FilesUnder(path))
+                    {
+                        files++;
+                        bytes += file.Length;
+                    }
+                }
+                catch (Exception error) when (error is IOException || error is UnauthorizedAccessException)
+                {
+                    // An item that is gone or can't be read is left out of the count.
+                }
+            }
+            Ui(() =>
+            {
+                statusValueLabel1.Text = files.ToString();
+                statusValueLabel2.Text = bytes.ToString();
+                busyPanel.Visible = false;
+            });
         }
 
         internal void backgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
         {
+            foreach (var path in (string[])e.Argument)
+                Try(path, () =>
+                {
+                    if (Directory.Exists(path))
+                        Directory.Delete(path, true);
+                    else
+                        File.Delete(path);
+                });
+            Ui(() =>
+            {
+                busyPanel.Visible = false;
+                RefreshPanes();
+            });
+        }
+
+        private void DeleteSelected(ListView list)
+        {
+            var paths = SelectedPaths(list);
+            if (paths.Length == 0)
+                statusMessageLabel.Text = "Select the items to delete.";
+            else if (!backgroundWorker3.IsBusy && confirm("Delete " + paths.Length + " item(s)?"))
+            {
+                busyPanel.Visible = true;
+                busyPanel.BringToFront();
+                backgroundWorker3.RunWorkerAsync(paths);
+            }
         }
 
         internal void sourceContextItem3_Click(object sender, EventArgs e)
         {
+            DeleteSelected(sourceListView);
         }
 
         internal void targetContextItem2_Click(object sender, EventArgs e)
         {
+            DeleteSelected(targetListView);
         }
 
         internal void toolButton2_Click(object sender, EventArgs e)
         {
+            DeleteSelected(sourceListView);
         }
 
         internal void toolButton1_Click(object sender, EventArgs e)
         {
+            if (targetPath == null)
+                statusMessageLabel.Text = "Choose the target folder in the right pane.";
+            else
+                ShowInput(null, string.Empty);
+        }
+
+        private void Rename(ListView list)
+        {
+            var paths = SelectedPaths(list);
+            if (paths.Length == 0)
+                statusMessageLabel.Text = "Select the item to rename.";
+            else
+                ShowInput(paths[0], Path.GetFileName(paths[0]));
+        }
+
+        /// <summary>Opens the input panel to name a new folder in the target (path null) or to rename path.</summary>
+        private void ShowInput(string path, string name)
+        {
+            renaming = path;
+            inputTextBox.Text = name;
+            inputPanel.Visible = true;
+            inputPanel.BringToFront();
+            inputTextBox.Focus();
         }
 
         internal void sourceContextItem4_Click(object sender, EventArgs e)
         {
+            Rename(sourceListView);
         }
 
         internal void targetContextItem1_Click(object sender, EventArgs e)
         {
+            Rename(targetListView);
         }
 
         internal void inputOkButton_Click(object sender, EventArgs e)
         {
+            var name = inputTextBox.Text;
+            if (string.IsNullOrWhiteSpace(name) || name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+            {
+                statusMessageLabel.Text = "Type a name that a file can have.";
+                return;
+            }
+            var path = Path.Combine(renaming == null ? targetPath : Path.GetDirectoryName(renaming), name);
+            if (File.Exists(path) || Directory.Exists(path))
+                statusMessageLabel.Text = "That name exists.";
+            else if (Try(path, () =>
+            {
+                if (renaming == null)
+                    Directory.CreateDirectory(path);
+                else if (Directory.Exists(renaming))
+                    Directory.Move(renaming, path);
+                else
+                    File.Move(renaming, path);
+            }))
+            {
+                inputPanel.Visible = false;
+                RefreshPanes();
+            }
         }
 
         internal void inputCancelButton_Click(object sender, EventArgs e)
         {
+            inputPanel.Visible = false;
         }
 
         internal void inputTextBox_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter)
+                inputOkButton_Click(sender, e);
+            else if (e.KeyCode == Keys.Escape)
+                inputCancelButton_Click(sender, e);
+            else
+                return;
+            e.SuppressKeyPress = true;
         }
 
         internal void helpMenuItem1_Click(object sender, EventArgs e)
         {
+            MessageBox.Show(this, "Select files and folders in the left pane and open a folder in the right pane, then copy or move them with the toolbar, the Actions menu, the right-click menu, or by dragging them onto the right pane. A job can wait for a date and time. The tabs at the bottom list the jobs, the copied files and the errors.", Text);
         }
 
         internal void helpMenuItem2_Click(object sender, EventArgs e)
         {
+            MessageBox.Show(this, "Enter: opens the selected folder.\nDelete: deletes the selected items, after asking.", Text);
         }
 
         internal void helpMenuItem3_Click(object sender, EventArgs e)
         {
+            var assembly = Assembly.GetExecutingAssembly();
+            MessageBox.Show(this, assembly.GetCustomAttribute<AssemblyTitleAttribute>()?.Title + " " + assembly.GetName().Version, Text);
         }
     }
 }

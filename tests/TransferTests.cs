@@ -157,18 +157,26 @@ namespace App.Tests
         }
 
         [Fact]
-        public void AFailureGoesToTheErrorsListAndTheJobGoesOn()
+        public void AFailureGoesToTheErrorsListAndTheJobGoesOnWithoutLosingTheSource()
         {
-            string source = Ui.Folder("a", "b"), target = Ui.Folder();
-            using (var form = Ui.Open(source, target, "a", "b"))
+            string source = Ui.Folder("a", "b", "c"), target = Ui.Folder("c/");
+            using (var form = Ui.Open(source, target, "a", "b", "c"))
             {
                 File.Delete(Path.Combine(source, "a"));
+                form.toolButton4_Click(form.toolButton5, EventArgs.Empty);
+                form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
+                Assert.Equal("2 failed", Ui.Finished(form));
+                Assert.Equal(Path.Combine(source, "a"), form.errorsListView.Items[0].Text);
+                Assert.Equal("b", Text(target, "b"));
+                Assert.Equal("c", Text(source, "c"));
+                Assert.Equal("2", form.statusValueLabel5.Text);
+
+                form.targetTreeView.OpenPath(source);
+                Ui.Select(form.sourceListView, "c");
                 form.toolButton4_Click(form.toolButton4, EventArgs.Empty);
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 Assert.Equal("1 failed", Ui.Finished(form));
-                Assert.Equal(Path.Combine(source, "a"), form.errorsListView.Items[0].Text);
-                Assert.Equal("b", Text(target, "b"));
-                Assert.Equal("1", form.statusValueLabel5.Text);
+                Assert.Equal("c", Text(source, "c"));
             }
         }
 
