@@ -22,6 +22,22 @@ namespace App.Tests
         }
 
         [Fact]
+        public void ARightButtonSelectsTheRowUnderThePointerAloneAndHoveringShowsItsPath()
+        {
+            var source = Ui.Folder("a", "b");
+            using (var form = Ui.Open(source, source, "a"))
+            {
+                var b = Ui.Row(form.sourceListView, "b").Bounds;
+                var right = new MouseEventArgs(MouseButtons.Right, 1, b.X + 2, b.Y + b.Height / 2, 0);
+                form.sourceListView_MouseDown(form.sourceListView, right);
+                Assert.Single(form.sourceListView.SelectedItems);
+                Assert.Equal(Path.Combine(source, "b"), form.sourceListView.SelectedItems[0].Tag);
+                form.sourceListView_MouseMove(form.sourceListView, right);
+                Assert.Equal(Path.Combine(source, "b"), form.statusMessageLabel.Text);
+            }
+        }
+
+        [Fact]
         public void DeleteAsksThenRemovesFilesAndWholeFolders()
         {
             var source = Ui.Folder("a", "d/e/c", "kept");

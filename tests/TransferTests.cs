@@ -77,6 +77,25 @@ namespace App.Tests
         }
 
         [Fact]
+        public void ClosingWhileAJobWaitsAsksAndNoKeepsTheWindow()
+        {
+            using (var form = Ui.Open(Ui.Folder("a"), Ui.Folder(), "a"))
+            {
+                form.toolButton4_Click(form.toolButton4, EventArgs.Empty);
+                form.scheduleDatePicker.Value = DateTime.Now.AddDays(1);
+                form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
+                var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                form.confirm = text => false;
+                form.MainForm_FormClosing(form, closing);
+                Assert.True(closing.Cancel);
+                closing.Cancel = false;
+                form.confirm = text => true;
+                form.MainForm_FormClosing(form, closing);
+                Assert.False(closing.Cancel);
+            }
+        }
+
+        [Fact]
         public void AFileDropOnTheTargetListCopiesIt()
         {
             string source = Ui.Folder("a.txt"), target = Ui.Folder();
