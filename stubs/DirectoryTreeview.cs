@@ -57,7 +57,7 @@ namespace DirectoryTreeview
         }
 
         /// <summary>Opens a folder: expands the tree down to it, selects it and lists its contents.</summary>
-        public bool OpenPath(string path)
+        public void OpenPath(string path)
         {
             path = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar);
             var nodes = tree.Nodes;
@@ -71,13 +71,12 @@ namespace DirectoryTreeview
                         Fill((string)node.Tag);
                     else
                         tree.SelectedNode = node;
-                    return true;
+                    return;
                 }
                 LoadOnce(node);
                 node.Expand();
                 nodes = node.Nodes;
             }
-            return false;
         }
 
         private static string Folder(TreeNode node)
