@@ -62,7 +62,7 @@ namespace DirectoryTreeview
             path = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar);
             var nodes = tree.Nodes;
             TreeNode node;
-            while ((node = nodes.Cast<TreeNode>().FirstOrDefault(n => (path + Path.DirectorySeparatorChar).StartsWith(Folder(n) + Path.DirectorySeparatorChar, PathComparison))) != null)
+            while ((node = nodes.Cast<TreeNode>().FirstOrDefault(n => Holds(n, path))) != null)
             {
                 if (string.Equals(Folder(node), path, PathComparison))
                 {
@@ -73,10 +73,17 @@ namespace DirectoryTreeview
                         tree.SelectedNode = node;
                     return;
                 }
-                LoadOnce(node);
+                if (!node.Nodes.Cast<TreeNode>().Any(n => Holds(n, path)))
+                    LoadChildren(node);
                 node.Expand();
                 nodes = node.Nodes;
             }
+        }
+
+        /// <summary>Whether a loaded node is the path's folder or one of its parents.</summary>
+        private static bool Holds(TreeNode node, string path)
+        {
+            return node.Tag != null && (path + Path.DirectorySeparatorChar).StartsWith(Folder(node) + Path.DirectorySeparatorChar, PathComparison);
         }
 
         private static string Folder(TreeNode node)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +42,14 @@ namespace App.Tests
                 form.sourceListView_KeyDown(form.sourceListView, new KeyEventArgs(Keys.Enter));
                 Assert.Equal(Path.Combine(root, "sub"), form.sourcePathTextBox.Text);
                 Assert.Equal(new[] { "inner.txt" }, Ui.Names(form.sourceListView));
+
+                var tree = form.sourceTreeView.Controls.OfType<TreeView>().Single();
+                tree.SelectedNode = tree.SelectedNode.Parent;
+                Directory.CreateDirectory(Path.Combine(root, "sub", "new"));
+                tree.SelectedNode = tree.SelectedNode.Nodes[0];
+                Ui.Row(form.sourceListView, "new").Selected = true;
+                form.sourceListView_DoubleClick(form.sourceListView, EventArgs.Empty);
+                Assert.Equal(Path.Combine(root, "sub", "new"), form.sourcePathTextBox.Text);
 
                 form.targetTreeView.OpenPath(root);
                 Ui.Row(form.targetListView, "sub").Selected = true;
