@@ -517,6 +517,10 @@ namespace App.Ui
                 {
                     if (onto)
                         throw new IOException("A file can't be copied onto itself or onto a folder: " + target);
+                    // File.Copy empties a target that is the source reached by a link before it fails; opening both first fails without emptying it.
+                    if (File.Exists(target))
+                        using (File.Open(file.Source, FileMode.Open, FileAccess.Read, FileShare.Read))
+                            File.Open(target, FileMode.Open, FileAccess.Write, FileShare.ReadWrite).Dispose();
                     File.Copy(file.Source, target, true);
                     if (job.Move)
                         File.Delete(file.Source);

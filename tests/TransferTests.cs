@@ -196,6 +196,16 @@ namespace App.Tests
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 Assert.Equal("1 failed", Ui.Finished(form));
                 Assert.Equal("c", Text(source, "c"));
+
+                var alias = Path.Combine(Ui.Folder(), "alias");
+                System.Diagnostics.Process.Start("ln", "-s " + source + " " + alias).WaitForExit();
+                form.targetTreeView.OpenPath(alias);
+                Ui.Select(form.sourceListView, "c");
+                form.scheduleCheckBox1.Checked = false;
+                form.toolButton4_Click(form.toolButton4, EventArgs.Empty);
+                form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
+                Assert.Equal("1 failed", Ui.Finished(form));
+                Assert.Equal("c", Text(source, "c"));
             }
         }
 
