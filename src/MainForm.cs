@@ -548,6 +548,8 @@ namespace App.Ui
             Ui(() =>
             {
                 progressPanel.Visible = false;
+                if (!running.WaitOne(0))
+                    progressButton1_Click(this, EventArgs.Empty);
                 statusValueLabel5.Text = failed.ToString();
                 job.Row.SubItems[2].Text = cancelled ? "cancelled" : failed > 0 ? failed + " failed" : "done";
                 statusMessageLabel.Text = (job.Move ? "Moved " : "Copied ") + copied + " file(s), " + failed + " failed" + (cancelled ? ", cancelled." : ".");

@@ -172,6 +172,16 @@ namespace App.Tests
                 Assert.Equal("cancelled", Ui.Finished(form));
                 Assert.False(File.Exists(Path.Combine(target, "y")));
                 Assert.Equal(StringTable.GetString99(), form.progressButton1.Text);
+
+                Ui.Select(form.sourceListView, "x");
+                form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
+                Ui.Pump(() => form.conflictPanel.Visible);
+                form.progressButton1_Click(form.progressButton1, EventArgs.Empty);
+                form.conflictButton1_Click(null, null);
+                Assert.Equal("done", Ui.Finished(form));
+                Ui.Select(form.sourceListView, "y");
+                form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
+                Assert.Equal("done", Ui.Finished(form));
             }
         }
 
