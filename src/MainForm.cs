@@ -319,12 +319,13 @@ namespace App.Ui
 
         private bool Busy => backgroundWorker1.IsBusy || backgroundWorker2.IsBusy || backgroundWorker4.IsBusy;
 
-        /// <summary>A copy or move of some items into a folder, due at a time; its row in the jobs list.</summary>
+        /// <summary>A copy or move of some items into a folder, due at a time, asking or not before it overwrites a file; its row in the jobs list.</summary>
         private sealed class Job
         {
             internal string[] Items;
             internal string Target;
             internal bool Move;
+            internal bool Ask;
             internal DateTime When;
             internal ListViewItem Row;
         }
@@ -431,7 +432,7 @@ namespace App.Ui
 
         private void AddJob(string[] items, bool move, DateTime when)
         {
-            var job = new Job { Items = items, Target = targetPath, Move = move, When = when };
+            var job = new Job { Items = items, Target = targetPath, Move = move, Ask = scheduleCheckBox1.Checked, When = when };
             var what = (move ? "Move " : "Copy ") + items.Length + " item(s) to " + targetPath;
             job.Row = jobsList.Items.Add(new ListViewItem(new[] { what, when.ToString("g"), "waiting" }));
             if (when <= DateTime.Now && !Busy)
@@ -475,10 +476,9 @@ namespace App.Ui
         /// <summary>Copies, or moves, every file under the job's items into its folder; runs on a worker.</summary>
         private void Transfer(Job job)
         {
-            var ask = false;
+            var ask = job.Ask;
             Ui(() =>
             {
-                ask = scheduleCheckBox1.Checked;
                 job.Row.SubItems[2].Text = "running";
                 progressBar.Value = 0;
                 foreach (var label in new[] { statusValueLabel3, statusValueLabel4, statusValueLabel5 })

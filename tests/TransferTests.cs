@@ -58,21 +58,25 @@ namespace App.Tests
         public void AJobForLaterWaitsAndTheTimerRunsItWhenDue()
         {
             string source = Ui.Folder("a.txt"), target = Ui.Folder();
+            File.WriteAllText(Path.Combine(target, "a.txt"), "old");
             using (var form = Ui.Open(source, target, "a.txt"))
             {
                 var when = DateTime.Now.AddSeconds(2);
                 form.sourceContextItem1_Click(form.sourceContextItem1, EventArgs.Empty);
                 form.scheduleDatePicker.Value = form.scheduleTimePicker.Value = when;
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
+                form.scheduleCheckBox1.Checked = false;
                 form.pollTimer_Tick(form.pollTimer, EventArgs.Empty);
                 Ui.Pump(() => !form.backgroundWorker4.IsBusy);
                 Assert.Equal("waiting", form.jobsList.Items[0].SubItems[2].Text);
-                Assert.False(File.Exists(Path.Combine(target, "a.txt")));
+                Assert.Equal("old", Text(target, "a.txt"));
 
                 Ui.Pump(() => DateTime.Now > when);
                 form.pollTimer_Tick(form.pollTimer, EventArgs.Empty);
+                Ui.Pump(() => form.conflictPanel.Visible);
+                form.conflictButton1_Click(null, null);
                 Assert.Equal("done", Ui.Finished(form));
-                Assert.True(File.Exists(Path.Combine(target, "a.txt")));
+                Assert.Equal("a.txt", Text(target, "a.txt"));
             }
         }
 
