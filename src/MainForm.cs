@@ -542,7 +542,7 @@ namespace App.Ui
             }
             if (job.Move)
             {
-                foreach (var folder in folders.OrderByDescending(f => f.Source.Length).Where(f => !Directory.EnumerateFileSystemEntries(f.Source).Any()))
+                foreach (var folder in folders.OrderByDescending(f => f.Source.Length).Where(f => Path.Combine(job.Target, f.Relative) != f.Source && !Directory.EnumerateFileSystemEntries(f.Source).Any()))
                     failed += Try(folder.Source, () => Directory.Delete(folder.Source)) ? 0 : 1;
             }
             Ui(() =>

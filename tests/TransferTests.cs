@@ -192,7 +192,7 @@ namespace App.Tests
         [Fact]
         public void AFailureGoesToTheErrorsListAndTheJobGoesOnWithoutLosingTheSource()
         {
-            string source = Ui.Folder("a", "b", "c"), target = Ui.Folder("c/");
+            string source = Ui.Folder("a", "b", "c", "d/e/"), target = Ui.Folder("c/");
             using (var form = Ui.Open(source, target, "a", "b", "c"))
             {
                 File.Delete(Path.Combine(source, "a"));
@@ -205,11 +205,12 @@ namespace App.Tests
                 Assert.Equal("2", form.statusValueLabel5.Text);
 
                 form.targetTreeView.OpenPath(source);
-                Ui.Select(form.sourceListView, "c");
-                form.toolButton4_Click(form.toolButton4, EventArgs.Empty);
+                Ui.Select(form.sourceListView, "c", "d");
+                form.toolButton4_Click(form.toolButton5, EventArgs.Empty);
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 Assert.Equal("1 failed", Ui.Finished(form));
                 Assert.Equal("c", Text(source, "c"));
+                Assert.True(Directory.Exists(Path.Combine(source, "d", "e")));
 
                 var alias = Path.Combine(Ui.Folder(), "alias");
                 System.Diagnostics.Process.Start("ln", "-s " + source + " " + alias).WaitForExit();
