@@ -476,7 +476,6 @@ namespace App.Ui
         /// <summary>Copies, or moves, every file under the job's items into its folder; runs on a worker.</summary>
         private void Transfer(Job job)
         {
-            var ask = job.Ask;
             Ui(() =>
             {
                 job.Row.SubItems[2].Text = "running";
@@ -511,7 +510,7 @@ namespace App.Ui
                     break;
                 var target = Path.Combine(job.Target, file.Relative);
                 var onto = target == file.Source || Directory.Exists(target);
-                if (!onto && ask && File.Exists(target) && Ask(target) != DialogResult.Yes)
+                if (!onto && job.Ask && File.Exists(target) && Ask(target) != DialogResult.Yes)
                     continue;
                 if (Try(file.Source, () =>
                 {
