@@ -164,9 +164,9 @@ namespace App.Ui
             targetContextMenu = new ContextMenuStrip(components);
             targetContextItem1 = new ToolStripMenuItem();
             targetContextItem2 = new ToolStripMenuItem();
-            backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
-            backgroundWorker2 = new System.ComponentModel.BackgroundWorker();
-            backgroundWorker3 = new System.ComponentModel.BackgroundWorker();
+            copyWorker = new System.ComponentModel.BackgroundWorker();
+            moveWorker = new System.ComponentModel.BackgroundWorker();
+            deleteWorker = new System.ComponentModel.BackgroundWorker();
             conflictPanel = new Panel();
             conflictLayoutPanel = new TableLayoutPanel();
             conflictTitleLabel = new Label();
@@ -183,8 +183,8 @@ namespace App.Ui
             progressHeaderPanel = new Panel();
             progressBarPanel = new Panel();
             progressBar = new ProgressBar();
-            backgroundWorker4 = new System.ComponentModel.BackgroundWorker();
-            backgroundWorker5 = new System.ComponentModel.BackgroundWorker();
+            dueJobsWorker = new System.ComponentModel.BackgroundWorker();
+            measureWorker = new System.ComponentModel.BackgroundWorker();
             busyPanel = new Panel();
             busyLabel = new Label();
             busyIconLabel = new Label();
@@ -1334,17 +1334,17 @@ namespace App.Ui
             targetContextItem2.Text = StringTable.GetString88();
             targetContextItem2.Click += targetContextItem2_Click;
             // 
-            // backgroundWorker1
+            // copyWorker
             // 
-            backgroundWorker1.DoWork += backgroundWorker1_DoWork;
+            copyWorker.DoWork += copyWorker_DoWork;
             // 
-            // backgroundWorker2
+            // moveWorker
             // 
-            backgroundWorker2.DoWork += backgroundWorker2_DoWork;
+            moveWorker.DoWork += moveWorker_DoWork;
             // 
-            // backgroundWorker3
+            // deleteWorker
             // 
-            backgroundWorker3.DoWork += backgroundWorker3_DoWork;
+            deleteWorker.DoWork += deleteWorker_DoWork;
             // 
             // conflictPanel
             // 
@@ -1558,13 +1558,13 @@ namespace App.Ui
             progressBar.Size = new Size(276, 30);
             progressBar.TabIndex = 0;
             // 
-            // backgroundWorker4
+            // dueJobsWorker
             // 
-            backgroundWorker4.DoWork += backgroundWorker4_DoWork;
+            dueJobsWorker.DoWork += dueJobsWorker_DoWork;
             // 
-            // backgroundWorker5
+            // measureWorker
             // 
-            backgroundWorker5.DoWork += backgroundWorker5_DoWork;
+            measureWorker.DoWork += measureWorker_DoWork;
             // 
             // busyPanel
             // 

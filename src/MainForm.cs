@@ -111,9 +111,9 @@ namespace App.Ui
         internal ContextMenuStrip targetContextMenu;
         internal ToolStripMenuItem targetContextItem1;
         internal ToolStripMenuItem targetContextItem2;
-        internal BackgroundWorker backgroundWorker1;
-        internal BackgroundWorker backgroundWorker2;
-        internal BackgroundWorker backgroundWorker3;
+        internal BackgroundWorker copyWorker;
+        internal BackgroundWorker moveWorker;
+        internal BackgroundWorker deleteWorker;
         internal Panel conflictPanel;
         internal TableLayoutPanel conflictLayoutPanel;
         internal Label conflictTitleLabel;
@@ -130,8 +130,8 @@ namespace App.Ui
         internal Panel progressHeaderPanel;
         internal Panel progressBarPanel;
         internal ProgressBar progressBar;
-        internal BackgroundWorker backgroundWorker4;
-        internal BackgroundWorker backgroundWorker5;
+        internal BackgroundWorker dueJobsWorker;
+        internal BackgroundWorker measureWorker;
         internal Panel busyPanel;
         internal Label busyLabel;
         internal Label busyIconLabel;
@@ -202,7 +202,7 @@ namespace App.Ui
         internal void pollTimer_Tick(object sender, EventArgs e)
         {
             if (!Busy && waitingJobs.Any(job => job.When <= DateTime.Now))
-                backgroundWorker4.RunWorkerAsync();
+                dueJobsWorker.RunWorkerAsync();
         }
 
         internal void sourceTreeView_ExpTreeNodeSelected(string path)
@@ -317,7 +317,7 @@ namespace App.Ui
             list.ListViewItemSorter = new RowComparer(column, last != null && last.Column == column && !last.Descending);
         }
 
-        private bool Busy => backgroundWorker1.IsBusy || backgroundWorker2.IsBusy || backgroundWorker4.IsBusy;
+        private bool Busy => copyWorker.IsBusy || moveWorker.IsBusy || dueJobsWorker.IsBusy;
 
         /// <summary>A copy or move of some items into a folder, due at a time, asking or not before it overwrites a file; its row in the jobs list.</summary>
         private sealed class Job
@@ -436,7 +436,7 @@ namespace App.Ui
             var what = (move ? "Move " : "Copy ") + items.Length + " item(s) to " + targetPath;
             job.Row = jobsList.Items.Add(new ListViewItem(new[] { what, when.ToString("g"), "waiting" }));
             if (when <= DateTime.Now && !Busy)
-                (move ? backgroundWorker2 : backgroundWorker1).RunWorkerAsync(job);
+                (move ? moveWorker : copyWorker).RunWorkerAsync(job);
             else
                 waitingJobs.Add(job);
         }
@@ -654,17 +654,17 @@ namespace App.Ui
                 AddJob(paths, false, DateTime.Now);
         }
 
-        internal void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        internal void copyWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             Transfer((Job)e.Argument);
         }
 
-        internal void backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
+        internal void moveWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             Transfer((Job)e.Argument);
         }
 
-        internal void backgroundWorker4_DoWork(object sender, DoWorkEventArgs e)
+        internal void dueJobsWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             Job job;
             while ((job = (Job)Invoke(new Func<Job>(TakeDueJob))) != null)
@@ -675,11 +675,11 @@ namespace App.Ui
         {
             if (e.Button == MouseButtons.Right)
                 sourceContextMenu.Show(sourceListView, e.Location);
-            else if (e.Button == MouseButtons.Left && !backgroundWorker5.IsBusy)
+            else if (e.Button == MouseButtons.Left && !measureWorker.IsBusy)
             {
                 busyPanel.Visible = true;
                 busyPanel.BringToFront();
-                backgroundWorker5.RunWorkerAsync(SelectedPaths(sourceListView));
+                measureWorker.RunWorkerAsync(SelectedPaths(sourceListView));
             }
         }
 
@@ -704,7 +704,7 @@ namespace App.Ui
                 targetContextMenu.Show(targetListView, e.Location);
         }
 
-        internal void backgroundWorker5_DoWork(object sender, DoWorkEventArgs e)
+        internal void measureWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             long files = 0, bytes = 0;
             foreach (var path in (string[])e.Argument)
@@ -730,7 +730,7 @@ namespace App.Ui
             });
         }
 
-        internal void backgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
+        internal void deleteWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             foreach (var path in (string[])e.Argument)
                 Try(path, () =>
@@ -752,11 +752,11 @@ namespace App.Ui
             var paths = SelectedPaths(list);
             if (paths.Length == 0)
                 statusMessageLabel.Text = "Select the items to delete.";
-            else if (!backgroundWorker3.IsBusy && confirm("Delete " + paths.Length + " item(s)?"))
+            else if (!deleteWorker.IsBusy && confirm("Delete " + paths.Length + " item(s)?"))
             {
                 busyPanel.Visible = true;
                 busyPanel.BringToFront();
-                backgroundWorker3.RunWorkerAsync(paths);
+                deleteWorker.RunWorkerAsync(paths);
             }
         }
 

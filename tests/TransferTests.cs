@@ -67,7 +67,7 @@ namespace App.Tests
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 form.scheduleCheckBox1.Checked = false;
                 form.pollTimer_Tick(form.pollTimer, EventArgs.Empty);
-                Ui.Pump(() => !form.backgroundWorker4.IsBusy);
+                Ui.Pump(() => !form.dueJobsWorker.IsBusy);
                 Assert.Equal("waiting", form.jobsList.Items[0].SubItems[2].Text);
                 Assert.Equal("old", Text(target, "a.txt"));
 
