@@ -148,7 +148,7 @@ namespace App.Ui
             scheduleLayoutPanel = new TableLayoutPanel();
             scheduleTimePicker = new DateTimePicker();
             scheduleInfoLabel = new Label();
-            scheduleCheckBox1 = new CheckBox();
+            scheduleAskCheckBox = new CheckBox();
             scheduleDatePicker = new DateTimePicker();
             scheduleEnableCheckBox = new CheckBox();
             optionRadioButton1 = new RadioButton();
@@ -1141,7 +1141,7 @@ namespace App.Ui
             scheduleLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 48.73949f));
             scheduleLayoutPanel.Controls.Add(scheduleTimePicker, 1, 3);
             scheduleLayoutPanel.Controls.Add(scheduleInfoLabel, 0, 2);
-            scheduleLayoutPanel.Controls.Add(scheduleCheckBox1, 0, 4);
+            scheduleLayoutPanel.Controls.Add(scheduleAskCheckBox, 0, 4);
             scheduleLayoutPanel.Controls.Add(scheduleDatePicker, 0, 3);
             scheduleLayoutPanel.Controls.Add(scheduleEnableCheckBox, 0, 1);
             scheduleLayoutPanel.Controls.Add(optionRadioButton1, 0, 0);
@@ -1186,18 +1186,18 @@ namespace App.Ui
             scheduleInfoLabel.TextAlign = ContentAlignment.MiddleLeft;
             scheduleInfoLabel.UseMnemonic = false;
             // 
-            // scheduleCheckBox1
+            // scheduleAskCheckBox
             // 
-            scheduleCheckBox1.AutoSize = true;
-            scheduleCheckBox1.Checked = true;
-            scheduleCheckBox1.CheckState = CheckState.Checked;
-            scheduleCheckBox1.Font = new Font(StringTable.GetString15(), 8.25f);
-            scheduleCheckBox1.Location = new Point(4, 123);
-            scheduleCheckBox1.Name = StringTable.GetString296();
-            scheduleCheckBox1.Size = new Size(143, 17);
-            scheduleCheckBox1.TabIndex = 23;
-            scheduleCheckBox1.Text = StringTable.GetString297();
-            scheduleCheckBox1.UseVisualStyleBackColor = true;
+            scheduleAskCheckBox.AutoSize = true;
+            scheduleAskCheckBox.Checked = true;
+            scheduleAskCheckBox.CheckState = CheckState.Checked;
+            scheduleAskCheckBox.Font = new Font(StringTable.GetString15(), 8.25f);
+            scheduleAskCheckBox.Location = new Point(4, 123);
+            scheduleAskCheckBox.Name = StringTable.GetString296();
+            scheduleAskCheckBox.Size = new Size(143, 17);
+            scheduleAskCheckBox.TabIndex = 23;
+            scheduleAskCheckBox.Text = StringTable.GetString297();
+            scheduleAskCheckBox.UseVisualStyleBackColor = true;
             // 
             // scheduleDatePicker
             // 

@@ -95,7 +95,7 @@ namespace App.Ui
         internal TableLayoutPanel scheduleLayoutPanel;
         internal DateTimePicker scheduleTimePicker;
         internal Label scheduleInfoLabel;
-        internal CheckBox scheduleCheckBox1;
+        internal CheckBox scheduleAskCheckBox;
         internal DateTimePicker scheduleDatePicker;
         internal CheckBox scheduleEnableCheckBox;
         internal RadioButton optionRadioButton1;
@@ -432,7 +432,7 @@ namespace App.Ui
 
         private void AddJob(string[] items, bool move, DateTime when)
         {
-            var job = new Job { Items = items, Target = targetPath, Move = move, Ask = scheduleCheckBox1.Checked, When = when };
+            var job = new Job { Items = items, Target = targetPath, Move = move, Ask = scheduleAskCheckBox.Checked, When = when };
             var what = (move ? "Move " : "Copy ") + items.Length + " item(s) to " + targetPath;
             job.Row = jobsList.Items.Add(new ListViewItem(new[] { what, when.ToString("g"), "waiting" }));
             if (when <= DateTime.Now && !Busy)

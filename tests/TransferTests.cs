@@ -65,7 +65,7 @@ namespace App.Tests
                 form.sourceContextItem1_Click(form.sourceContextItem1, EventArgs.Empty);
                 form.scheduleDatePicker.Value = form.scheduleTimePicker.Value = when;
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
-                form.scheduleCheckBox1.Checked = false;
+                form.scheduleAskCheckBox.Checked = false;
                 form.pollTimer_Tick(form.pollTimer, EventArgs.Empty);
                 Ui.Pump(() => !form.dueJobsWorker.IsBusy);
                 Assert.Equal("waiting", form.jobsList.Items[0].SubItems[2].Text);
@@ -148,7 +148,7 @@ namespace App.Tests
                 Assert.Equal("z", Text(target, "z"));
 
                 File.WriteAllText(Path.Combine(target, "x"), "old");
-                form.scheduleCheckBox1.Checked = false;
+                form.scheduleAskCheckBox.Checked = false;
                 form.conflictApplyAllCheckBox.Checked = false;
                 Ui.Select(form.sourceListView, "x");
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
@@ -216,7 +216,7 @@ namespace App.Tests
                 System.Diagnostics.Process.Start("ln", "-s " + source + " " + alias).WaitForExit();
                 form.targetTreeView.OpenPath(alias);
                 Ui.Select(form.sourceListView, "c");
-                form.scheduleCheckBox1.Checked = false;
+                form.scheduleAskCheckBox.Checked = false;
                 form.toolButton4_Click(form.toolButton4, EventArgs.Empty);
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 Assert.Equal("1 failed", Ui.Finished(form));
