@@ -151,8 +151,8 @@ namespace App.Ui
             scheduleAskCheckBox = new CheckBox();
             scheduleDatePicker = new DateTimePicker();
             scheduleEnableCheckBox = new CheckBox();
-            optionRadioButton1 = new RadioButton();
-            optionRadioButton2 = new RadioButton();
+            copyRadioButton = new RadioButton();
+            moveRadioButton = new RadioButton();
             scheduleCheckBox2 = new CheckBox();
             pollTimer = new Timer(components);
             sourceContextMenu = new ContextMenuStrip(components);
@@ -1144,8 +1144,8 @@ namespace App.Ui
             scheduleLayoutPanel.Controls.Add(scheduleAskCheckBox, 0, 4);
             scheduleLayoutPanel.Controls.Add(scheduleDatePicker, 0, 3);
             scheduleLayoutPanel.Controls.Add(scheduleEnableCheckBox, 0, 1);
-            scheduleLayoutPanel.Controls.Add(optionRadioButton1, 0, 0);
-            scheduleLayoutPanel.Controls.Add(optionRadioButton2, 1, 0);
+            scheduleLayoutPanel.Controls.Add(copyRadioButton, 0, 0);
+            scheduleLayoutPanel.Controls.Add(moveRadioButton, 1, 0);
             scheduleLayoutPanel.Controls.Add(scheduleCopyButton, 0, 5);
             scheduleLayoutPanel.Controls.Add(scheduleCheckBox2, 1, 4);
             scheduleLayoutPanel.Location = new Point(8, 39);
@@ -1228,31 +1228,31 @@ namespace App.Ui
             scheduleEnableCheckBox.UseVisualStyleBackColor = true;
             scheduleEnableCheckBox.CheckedChanged += scheduleEnableCheckBox_CheckedChanged;
             // 
-            // optionRadioButton1
+            // copyRadioButton
             // 
-            optionRadioButton1.AutoSize = true;
-            optionRadioButton1.Checked = true;
-            optionRadioButton1.Font = new Font(StringTable.GetString15(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            optionRadioButton1.Location = new Point(4, 4);
-            optionRadioButton1.Name = StringTable.GetString301();
-            optionRadioButton1.Size = new Size(55, 17);
-            optionRadioButton1.TabIndex = 5;
-            optionRadioButton1.TabStop = true;
-            optionRadioButton1.Text = StringTable.GetString302();
-            optionRadioButton1.UseVisualStyleBackColor = true;
-            optionRadioButton1.CheckedChanged += optionRadioButton1_CheckedChanged;
+            copyRadioButton.AutoSize = true;
+            copyRadioButton.Checked = true;
+            copyRadioButton.Font = new Font(StringTable.GetString15(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            copyRadioButton.Location = new Point(4, 4);
+            copyRadioButton.Name = StringTable.GetString301();
+            copyRadioButton.Size = new Size(55, 17);
+            copyRadioButton.TabIndex = 5;
+            copyRadioButton.TabStop = true;
+            copyRadioButton.Text = StringTable.GetString302();
+            copyRadioButton.UseVisualStyleBackColor = true;
+            copyRadioButton.CheckedChanged += copyRadioButton_CheckedChanged;
             // 
-            // optionRadioButton2
+            // moveRadioButton
             // 
-            optionRadioButton2.AutoSize = true;
-            optionRadioButton2.Font = new Font(StringTable.GetString15(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            optionRadioButton2.Location = new Point(154, 4);
-            optionRadioButton2.Name = StringTable.GetString303();
-            optionRadioButton2.Size = new Size(55, 17);
-            optionRadioButton2.TabIndex = 4;
-            optionRadioButton2.Text = StringTable.GetString304();
-            optionRadioButton2.UseVisualStyleBackColor = true;
-            optionRadioButton2.CheckedChanged += optionRadioButton2_CheckedChanged;
+            moveRadioButton.AutoSize = true;
+            moveRadioButton.Font = new Font(StringTable.GetString15(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            moveRadioButton.Location = new Point(154, 4);
+            moveRadioButton.Name = StringTable.GetString303();
+            moveRadioButton.Size = new Size(55, 17);
+            moveRadioButton.TabIndex = 4;
+            moveRadioButton.Text = StringTable.GetString304();
+            moveRadioButton.UseVisualStyleBackColor = true;
+            moveRadioButton.CheckedChanged += moveRadioButton_CheckedChanged;
             // 
             // scheduleCheckBox2
             // 

@@ -98,8 +98,8 @@ namespace App.Ui
         internal CheckBox scheduleAskCheckBox;
         internal DateTimePicker scheduleDatePicker;
         internal CheckBox scheduleEnableCheckBox;
-        internal RadioButton optionRadioButton1;
-        internal RadioButton optionRadioButton2;
+        internal RadioButton copyRadioButton;
+        internal RadioButton moveRadioButton;
         internal CheckBox scheduleCheckBox2;
         internal Timer pollTimer;
         internal ContextMenuStrip sourceContextMenu;
@@ -384,22 +384,22 @@ namespace App.Ui
 
         private void OpenSchedule(bool move)
         {
-            (move ? optionRadioButton2 : optionRadioButton1).Checked = true;
+            (move ? moveRadioButton : copyRadioButton).Checked = true;
             schedulePanel.Visible = true;
             schedulePanel.BringToFront();
         }
 
-        internal void optionRadioButton1_CheckedChanged(object sender, EventArgs e)
+        internal void copyRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            if (!optionRadioButton1.Checked)
+            if (!copyRadioButton.Checked)
                 return;
             scheduleCopyButton.Text = StringTable.GetString95();
             scheduleCopyButton.Image = ImageResources.LoadBitmap13();
         }
 
-        internal void optionRadioButton2_CheckedChanged(object sender, EventArgs e)
+        internal void moveRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            if (!optionRadioButton2.Checked)
+            if (!moveRadioButton.Checked)
                 return;
             scheduleCopyButton.Text = StringTable.GetString97();
             scheduleCopyButton.Image = ImageResources.LoadBitmap14();
@@ -426,7 +426,7 @@ namespace App.Ui
             {
                 schedulePanel.Visible = false;
                 var when = scheduleEnableCheckBox.Checked ? scheduleDatePicker.Value.Date + scheduleTimePicker.Value.TimeOfDay : DateTime.Now;
-                AddJob(items, optionRadioButton2.Checked, when);
+                AddJob(items, moveRadioButton.Checked, when);
             }
         }
 

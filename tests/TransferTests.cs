@@ -21,7 +21,7 @@ namespace App.Tests
             {
                 form.toolButton4_Click(form.toolButton4, EventArgs.Empty);
                 Assert.True(form.schedulePanel.Visible);
-                Assert.True(form.optionRadioButton1.Checked);
+                Assert.True(form.copyRadioButton.Checked);
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 Assert.False(form.schedulePanel.Visible);
 
@@ -44,7 +44,7 @@ namespace App.Tests
             using (var form = Ui.Open(source, target, "a.txt", "d"))
             {
                 form.actionsMenuItem_Click(form.actionsMenuItem2, EventArgs.Empty);
-                Assert.True(form.optionRadioButton2.Checked);
+                Assert.True(form.moveRadioButton.Checked);
                 Assert.Equal(StringTable.GetString97(), form.scheduleCopyButton.Text);
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
 
