@@ -188,8 +188,8 @@ namespace App.Ui
             busyPanel = new Panel();
             busyLabel = new Label();
             busyIconLabel = new Label();
-            progressButton2 = new Button();
-            progressButton1 = new Button();
+            progressCancelButton = new Button();
+            progressPauseButton = new Button();
             progressTitleLabel = new Label();
             scheduleTitleLabel = new Label();
             scheduleCloseButton = new Button();
@@ -1516,8 +1516,8 @@ namespace App.Ui
             progressLayoutPanel.ColumnCount = 2;
             progressLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
             progressLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
-            progressLayoutPanel.Controls.Add(progressButton2, 0, 1);
-            progressLayoutPanel.Controls.Add(progressButton1, 0, 1);
+            progressLayoutPanel.Controls.Add(progressCancelButton, 0, 1);
+            progressLayoutPanel.Controls.Add(progressPauseButton, 0, 1);
             progressLayoutPanel.Controls.Add(progressHeaderPanel, 0, 0);
             progressLayoutPanel.Controls.Add(progressBarPanel, 0, 2);
             progressLayoutPanel.Dock = DockStyle.Fill;
@@ -1603,37 +1603,37 @@ namespace App.Ui
             busyIconLabel.Size = new Size(40, 39);
             busyIconLabel.TabIndex = 59;
             // 
-            // progressButton2
+            // progressCancelButton
             // 
-            progressButton2.BackColor = SystemColors.Control;
-            progressButton2.Dock = DockStyle.Fill;
-            progressButton2.Font = new Font(StringTable.GetString15(), 9.0f, FontStyle.Bold);
-            progressButton2.ForeColor = Color.DarkRed;
-            progressButton2.Image = ImageResources.LoadBitmap03();
-            progressButton2.ImageAlign = ContentAlignment.MiddleLeft;
-            progressButton2.Location = new Point(144, 75);
-            progressButton2.Name = StringTable.GetString343();
-            progressButton2.Size = new Size(135, 36);
-            progressButton2.TabIndex = 5;
-            progressButton2.Text = StringTable.GetString344();
-            progressButton2.UseVisualStyleBackColor = false;
-            progressButton2.Click += progressButton2_Click;
+            progressCancelButton.BackColor = SystemColors.Control;
+            progressCancelButton.Dock = DockStyle.Fill;
+            progressCancelButton.Font = new Font(StringTable.GetString15(), 9.0f, FontStyle.Bold);
+            progressCancelButton.ForeColor = Color.DarkRed;
+            progressCancelButton.Image = ImageResources.LoadBitmap03();
+            progressCancelButton.ImageAlign = ContentAlignment.MiddleLeft;
+            progressCancelButton.Location = new Point(144, 75);
+            progressCancelButton.Name = StringTable.GetString343();
+            progressCancelButton.Size = new Size(135, 36);
+            progressCancelButton.TabIndex = 5;
+            progressCancelButton.Text = StringTable.GetString344();
+            progressCancelButton.UseVisualStyleBackColor = false;
+            progressCancelButton.Click += progressCancelButton_Click;
             // 
-            // progressButton1
+            // progressPauseButton
             // 
-            progressButton1.BackColor = SystemColors.Control;
-            progressButton1.Dock = DockStyle.Fill;
-            progressButton1.Font = new Font(StringTable.GetString15(), 9.0f, FontStyle.Bold);
-            progressButton1.ForeColor = Color.DarkRed;
-            progressButton1.Image = ImageResources.LoadBitmap01();
-            progressButton1.ImageAlign = ContentAlignment.MiddleLeft;
-            progressButton1.Location = new Point(3, 75);
-            progressButton1.Name = StringTable.GetString345();
-            progressButton1.Size = new Size(135, 36);
-            progressButton1.TabIndex = 4;
-            progressButton1.Text = StringTable.GetString99();
-            progressButton1.UseVisualStyleBackColor = false;
-            progressButton1.Click += progressButton1_Click;
+            progressPauseButton.BackColor = SystemColors.Control;
+            progressPauseButton.Dock = DockStyle.Fill;
+            progressPauseButton.Font = new Font(StringTable.GetString15(), 9.0f, FontStyle.Bold);
+            progressPauseButton.ForeColor = Color.DarkRed;
+            progressPauseButton.Image = ImageResources.LoadBitmap01();
+            progressPauseButton.ImageAlign = ContentAlignment.MiddleLeft;
+            progressPauseButton.Location = new Point(3, 75);
+            progressPauseButton.Name = StringTable.GetString345();
+            progressPauseButton.Size = new Size(135, 36);
+            progressPauseButton.TabIndex = 4;
+            progressPauseButton.Text = StringTable.GetString99();
+            progressPauseButton.UseVisualStyleBackColor = false;
+            progressPauseButton.Click += progressPauseButton_Click;
             // 
             // progressTitleLabel
             // 

@@ -135,8 +135,8 @@ namespace App.Ui
         internal Panel busyPanel;
         internal Label busyLabel;
         internal Label busyIconLabel;
-        internal Button progressButton2;
-        internal Button progressButton1;
+        internal Button progressCancelButton;
+        internal Button progressPauseButton;
         internal Label progressTitleLabel;
         internal Label scheduleTitleLabel;
         internal Button scheduleCloseButton;
@@ -194,7 +194,7 @@ namespace App.Ui
             if (waitingJobs.Count == 0 && !Busy)
                 return;
             if (confirm("Jobs are waiting or running. Close all the same?"))
-                progressButton2_Click(sender, e);
+                progressCancelButton_Click(sender, e);
             else
                 e.Cancel = true;
         }
@@ -548,7 +548,7 @@ namespace App.Ui
             {
                 progressPanel.Visible = false;
                 if (!running.WaitOne(0))
-                    progressButton1_Click(this, EventArgs.Empty);
+                    progressPauseButton_Click(this, EventArgs.Empty);
                 statusValueLabel5.Text = failed.ToString();
                 job.Row.SubItems[2].Text = cancelled ? "cancelled" : failed > 0 ? failed + " failed" : "done";
                 statusMessageLabel.Text = (job.Move ? "Moved " : "Copied ") + copied + " file(s), " + failed + " failed" + (cancelled ? ", cancelled." : ".");
@@ -589,28 +589,28 @@ namespace App.Ui
             answered.Set();
         }
 
-        internal void progressButton1_Click(object sender, EventArgs e)
+        internal void progressPauseButton_Click(object sender, EventArgs e)
         {
             if (running.WaitOne(0))
             {
                 running.Reset();
-                progressButton1.Text = "Resume";
-                progressButton1.Image = ImageResources.LoadBitmap02();
+                progressPauseButton.Text = "Resume";
+                progressPauseButton.Image = ImageResources.LoadBitmap02();
             }
             else
             {
                 running.Set();
-                progressButton1.Text = StringTable.GetString99();
-                progressButton1.Image = ImageResources.LoadBitmap01();
+                progressPauseButton.Text = StringTable.GetString99();
+                progressPauseButton.Image = ImageResources.LoadBitmap01();
             }
         }
 
-        internal void progressButton2_Click(object sender, EventArgs e)
+        internal void progressCancelButton_Click(object sender, EventArgs e)
         {
             cancelled = true;
             Answer(DialogResult.Cancel);
             if (!running.WaitOne(0))
-                progressButton1_Click(sender, e);
+                progressPauseButton_Click(sender, e);
         }
 
         internal void conflictButton1_Click(object sender, EventArgs e)

@@ -167,20 +167,20 @@ namespace App.Tests
                 form.toolButton4_Click(form.toolButton4, EventArgs.Empty);
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 Ui.Pump(() => form.conflictPanel.Visible);
-                form.progressButton1_Click(form.progressButton1, EventArgs.Empty);
-                Assert.NotEqual(StringTable.GetString99(), form.progressButton1.Text);
+                form.progressPauseButton_Click(form.progressPauseButton, EventArgs.Empty);
+                Assert.NotEqual(StringTable.GetString99(), form.progressPauseButton.Text);
                 form.conflictButton1_Click(null, null);
                 Ui.Pump(() => form.resultsListView.Items.Count == 1);
-                form.progressButton2_Click(form.progressButton2, EventArgs.Empty);
+                form.progressCancelButton_Click(form.progressCancelButton, EventArgs.Empty);
 
                 Assert.Equal("cancelled", Ui.Finished(form));
                 Assert.False(File.Exists(Path.Combine(target, "y")));
-                Assert.Equal(StringTable.GetString99(), form.progressButton1.Text);
+                Assert.Equal(StringTable.GetString99(), form.progressPauseButton.Text);
 
                 Ui.Select(form.sourceListView, "x");
                 form.scheduleCopyButton_Click(form.scheduleCopyButton, EventArgs.Empty);
                 Ui.Pump(() => form.conflictPanel.Visible);
-                form.progressButton1_Click(form.progressButton1, EventArgs.Empty);
+                form.progressPauseButton_Click(form.progressPauseButton, EventArgs.Empty);
                 form.conflictButton1_Click(null, null);
                 Assert.Equal("done", Ui.Finished(form));
                 Ui.Select(form.sourceListView, "y");
